@@ -53,7 +53,6 @@ public class new_scroll : MonoBehaviour {
     }
 
 
-        GUI.EndScrollView ();
 
 
 	}
