@@ -6,7 +6,7 @@ public static class Program
 {
 	public static int Main(string[] args)
 	{
-		if (args.Length != 1 || typeof(TextureChange).Assembly.GetType(args[0]) == null)
+		if (args.Length != 1 || Scene.ScriptType(args[0]) == null)
 		{
 			Console.Error.WriteLine("usage: dotnet run --project example -- TextureMenuscroll|scroll|new_scroll|TextureChange|TextureChange1");
 			return 1;

@@ -20,7 +20,7 @@ public class Scene
 	{
 		Screen.width = 1920;
 		Screen.height = 1080;
-		Type type = typeof(TextureChange).Assembly.GetType(scriptName) ?? throw new ArgumentException(scriptName);
+		Type type = ScriptType(scriptName) ?? throw new ArgumentException(scriptName);
 		GameObject owner = Add(scriptName);
 		owner.AddComponent<Renderer>();
 		script = (MonoBehaviour)owner.AddComponent(type);
@@ -43,6 +43,9 @@ public class Scene
 			}
 		}
 	}
+
+	/// <summary>The script of src/ by its class name, or null.</summary>
+	public static Type ScriptType(string name) => typeof(TextureChange).Assembly.GetType(name);
 
 	GameObject Add(string name)
 	{
