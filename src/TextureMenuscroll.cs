@@ -436,12 +436,12 @@ public class TextureMenuscroll  : UnityEngine.MonoBehaviour
 		// 40 px right of and 25 px below the true centre. An odd width drops the half pixel: 1365
 		// gives 682 - 230 = 452. The content is 2900 tall, so only about two rows show at once and
 		// the rest is reached by scrolling.
-		scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 230), (float)(UnityEngine.Screen.height / 2 - 100), (float)540, (float)250), scrollPosition, new UnityEngine.Rect((float)0, (float)0, (float)450, (float)2900));
+		scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 230, UnityEngine.Screen.height / 2 - 100, 540, 250), scrollPosition, new UnityEngine.Rect(0, 0, 450, 2900));
 		// Every button uses content coordinates. Button N (1-based) sits at column (N-1) % 4 and
 		// row (N-1) / 4, with x = 120 * column and y = 50 + 120 * row. Buttons are 120x100, so
 		// columns touch and rows leave a 20 px gap. The first row starts 50 px down, leaving that
 		// strip empty above it.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)50, (float)120, (float)100), plain1 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 50, 120, 100), plain1, UnityEngine.GUIStyle.none))
 		{
 			// The lookup runs on every click rather than being cached. A plane without a Renderer
 			// makes the assignment below throw.
@@ -455,13 +455,13 @@ public class TextureMenuscroll  : UnityEngine.MonoBehaviour
 		}
 		// Second column. x steps by exactly the 120 button width, so neighbouring thumbnails share
 		// an edge.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)50, (float)120, (float)100), plain2 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 50, 120, 100), plain2, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial2;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)50, (float)120, (float)100), plain3 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 50, 120, 100), plain3, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial3;
@@ -469,512 +469,512 @@ public class TextureMenuscroll  : UnityEngine.MonoBehaviour
 		}
 		// The fourth column ends at x = 480, past the 450 content width. Whether a horizontal
 		// scrollbar appears is decided by the content width, not by where the buttons end.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)50, (float)120, (float)100), plain4 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 50, 120, 100), plain4, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial4;
 			tMenu.active = !tMenu.activeSelf;
 		}
 		// Second row: y = 50 + 120 * 1 = 170, which is the 100 px row height plus a 20 px gap.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)170, (float)120, (float)100), plain5 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 170, 120, 100), plain5, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial5;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)170, (float)120, (float)100), plain6 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 170, 120, 100), plain6, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial6;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)170, (float)120, (float)100), plain7 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 170, 120, 100), plain7, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial7;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)170, (float)120, (float)100), plain8 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 170, 120, 100), plain8, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial8;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)290, (float)120, (float)100), plain9 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 290, 120, 100), plain9, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial9;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)290, (float)120, (float)100), plain10 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 290, 120, 100), plain10, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial10;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)290, (float)120, (float)100), plain11 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 290, 120, 100), plain11, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial11;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)290, (float)120, (float)100), plain12 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 290, 120, 100), plain12, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial12;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)410, (float)120, (float)100), plain13 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 410, 120, 100), plain13, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial13;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)410, (float)120, (float)100), plain14 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 410, 120, 100), plain14, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial14;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)410, (float)120, (float)100), plain15 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 410, 120, 100), plain15, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial15;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)410, (float)120, (float)100), plain16 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 410, 120, 100), plain16, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial16;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)530, (float)120, (float)100), plain17 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 530, 120, 100), plain17, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial17;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)530, (float)120, (float)100), plain18 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 530, 120, 100), plain18, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial18;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)530, (float)120, (float)100), plain19 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 530, 120, 100), plain19, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial19;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)530, (float)120, (float)100), plain20 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 530, 120, 100), plain20, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial20;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)650, (float)120, (float)100), plain21 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 650, 120, 100), plain21, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial21;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)650, (float)120, (float)100), plain22 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 650, 120, 100), plain22, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial22;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)650, (float)120, (float)100), plain23 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 650, 120, 100), plain23, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial23;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)650, (float)120, (float)100), plain24 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 650, 120, 100), plain24, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial24;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)770, (float)120, (float)100), plain25 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 770, 120, 100), plain25, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial25;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)770, (float)120, (float)100), plain26 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 770, 120, 100), plain26, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial26;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)770, (float)120, (float)100), plain27 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 770, 120, 100), plain27, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial27;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)770, (float)120, (float)100), plain28 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 770, 120, 100), plain28, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial28;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)890, (float)120, (float)100), plain29 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 890, 120, 100), plain29, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial29;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)890, (float)120, (float)100), plain30 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 890, 120, 100), plain30, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial30;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)890, (float)120, (float)100), plain31 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 890, 120, 100), plain31, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial31;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)890, (float)120, (float)100), plain32 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 890, 120, 100), plain32, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial32;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1010, (float)120, (float)100), plain33 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1010, 120, 100), plain33, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial33;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1010, (float)120, (float)100), plain34 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1010, 120, 100), plain34, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial34;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1010, (float)120, (float)100), plain35 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1010, 120, 100), plain35, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial35;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1010, (float)120, (float)100), plain36 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1010, 120, 100), plain36, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial36;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1130, (float)120, (float)100), plain37 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1130, 120, 100), plain37, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial37;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1130, (float)120, (float)100), plain38 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1130, 120, 100), plain38, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial38;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1130, (float)120, (float)100), plain39 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1130, 120, 100), plain39, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial39;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1130, (float)120, (float)100), plain40 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1130, 120, 100), plain40, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial40;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1250, (float)120, (float)100), plain41 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1250, 120, 100), plain41, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial41;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1250, (float)120, (float)100), plain42 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1250, 120, 100), plain42, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial42;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1250, (float)120, (float)100), plain43 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1250, 120, 100), plain43, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial43;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1250, (float)120, (float)100), plain44 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1250, 120, 100), plain44, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial44;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1370, (float)120, (float)100), plain45 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1370, 120, 100), plain45, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial45;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1370, (float)120, (float)100), plain46 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1370, 120, 100), plain46, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial46;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1370, (float)120, (float)100), plain47 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1370, 120, 100), plain47, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial47;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1370, (float)120, (float)100), plain48 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1370, 120, 100), plain48, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial48;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1490, (float)120, (float)100), plain49 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1490, 120, 100), plain49, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial49;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1490, (float)120, (float)100), plain50 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1490, 120, 100), plain50, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial50;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1490, (float)120, (float)100), plain51 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1490, 120, 100), plain51, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial51;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1490, (float)120, (float)100), plain52 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1490, 120, 100), plain52, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial52;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1610, (float)120, (float)100), plain53 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1610, 120, 100), plain53, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial53;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1610, (float)120, (float)100), plain54 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1610, 120, 100), plain54, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial54;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1610, (float)120, (float)100), plain55 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1610, 120, 100), plain55, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial55;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1610, (float)120, (float)100), plain56 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1610, 120, 100), plain56, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial56;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1730, (float)120, (float)100), plain57 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1730, 120, 100), plain57, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial57;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1730, (float)120, (float)100), plain58 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1730, 120, 100), plain58, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial58;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1730, (float)120, (float)100), plain59 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1730, 120, 100), plain59, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial59;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1730, (float)120, (float)100), plain60 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1730, 120, 100), plain60, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial60;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1850, (float)120, (float)100), plain61 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1850, 120, 100), plain61, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial61;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1850, (float)120, (float)100), plain62 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1850, 120, 100), plain62, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial62;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1850, (float)120, (float)100), plain63 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1850, 120, 100), plain63, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial63;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1850, (float)120, (float)100), plain64 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1850, 120, 100), plain64, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial64;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)1970, (float)120, (float)100), plain65 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 1970, 120, 100), plain65, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial65;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)1970, (float)120, (float)100), plain66 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 1970, 120, 100), plain66, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial66;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)1970, (float)120, (float)100), plain67 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 1970, 120, 100), plain67, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial67;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)1970, (float)120, (float)100), plain68 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 1970, 120, 100), plain68, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial68;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)2090, (float)120, (float)100), plain69 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 2090, 120, 100), plain69, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial69;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)2090, (float)120, (float)100), plain70 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 2090, 120, 100), plain70, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial70;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)2090, (float)120, (float)100), plain71 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 2090, 120, 100), plain71, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial71;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)2090, (float)120, (float)100), plain72 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 2090, 120, 100), plain72, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial72;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)2210, (float)120, (float)100), plain73 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 2210, 120, 100), plain73, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial73;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)2210, (float)120, (float)100), plain74 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 2210, 120, 100), plain74, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial74;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)2210, (float)120, (float)100), plain75 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 2210, 120, 100), plain75, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial75;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)2210, (float)120, (float)100), plain76 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 2210, 120, 100), plain76, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial76;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)2330, (float)120, (float)100), plain77 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 2330, 120, 100), plain77, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial77;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)2330, (float)120, (float)100), plain78 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 2330, 120, 100), plain78, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial78;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)2330, (float)120, (float)100), plain79 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 2330, 120, 100), plain79, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial79;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)2330, (float)120, (float)100), plain80 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 2330, 120, 100), plain80, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial80;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)2450, (float)120, (float)100), plain81 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 2450, 120, 100), plain81, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial81;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)2450, (float)120, (float)100), plain82 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 2450, 120, 100), plain82, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial82;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)2450, (float)120, (float)100), plain83 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 2450, 120, 100), plain83, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial83;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)2450, (float)120, (float)100), plain84 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 2450, 120, 100), plain84, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial84;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)2570, (float)120, (float)100), plain85 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 2570, 120, 100), plain85, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial85;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)2570, (float)120, (float)100), plain86 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 2570, 120, 100), plain86, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial86;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)2570, (float)120, (float)100), plain87 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 2570, 120, 100), plain87, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial87;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)360, (float)2570, (float)120, (float)100), plain88 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(360, 2570, 120, 100), plain88, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial88;
@@ -983,13 +983,13 @@ public class TextureMenuscroll  : UnityEngine.MonoBehaviour
 		// Last row (row 22): y = 50 + 120 * 22 = 2690, with the bottom edge at 2790, inside the
 		// 2900 content height. A 24th row would start at 2810 and end at 2910, so the content rect
 		// would have to grow to fit it.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)0, (float)2690, (float)120, (float)100), plain89 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 2690, 120, 100), plain89, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial89;
 			tMenu.active = !tMenu.activeSelf;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)120, (float)2690, (float)120, (float)100), plain90 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(120, 2690, 120, 100), plain90, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial90;
@@ -997,7 +997,7 @@ public class TextureMenuscroll  : UnityEngine.MonoBehaviour
 		}
 		// Button 91: (91-1) % 4 = 2 and (91-1) / 4 = 22, giving x = 240, y = 2690. The fourth cell
 		// of this row stays empty.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240, (float)2690, (float)120, (float)100), plain91 as UnityEngine.Texture, UnityEngine.GUIStyle.none))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(240, 2690, 120, 100), plain91, UnityEngine.GUIStyle.none))
 		{
 			UnityEngine.Renderer component = plane.GetComponent("Renderer") as UnityEngine.Renderer;
 			component.material = ButtonMaterial91;
