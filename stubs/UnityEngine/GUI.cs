@@ -14,7 +14,7 @@ namespace UnityEngine
 
 		/// <summary>True for a mouse-up inside the button and inside the visible part of its view.</summary>
 		public static bool Button(Rect position, Texture image, GUIStyle style) =>
-			Event.current?.type == EventType.MouseUp && Hit(position);
+			Event.current?.type == EventType.MouseUp && Hit(OnScreen(position));
 
 		/// <summary>
 		/// Opens a view on the content rect and returns the scroll position, moved by a scroll-wheel
@@ -22,14 +22,14 @@ namespace UnityEngine
 		/// </summary>
 		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect)
 		{
-			if (Event.current?.type == EventType.ScrollWheel && Hit(position))
+			Rect visible = OnScreen(position);
+			if (Event.current?.type == EventType.ScrollWheel && Hit(visible))
 			{
 				scrollPosition.x += Event.current.delta.x;
 				scrollPosition.y += Event.current.delta.y;
 			}
 			scrollPosition.x = Math.Clamp(scrollPosition.x, 0, Math.Max(0, viewRect.width - position.width));
 			scrollPosition.y = Math.Clamp(scrollPosition.y, 0, Math.Max(0, viewRect.height - position.height));
-			Rect visible = OnScreen(position);
 			views.Push((new Vector2(visible.x - scrollPosition.x, visible.y - scrollPosition.y), visible));
 			return scrollPosition;
 		}
@@ -44,9 +44,9 @@ namespace UnityEngine
 		public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue)
 		{
 			EventType? type = Event.current?.type;
-			if ((type != EventType.MouseDown && type != EventType.MouseDrag) || !Hit(position))
-				return value;
 			Rect slider = OnScreen(position);
+			if ((type != EventType.MouseDown && type != EventType.MouseDrag) || !Hit(slider))
+				return value;
 			return topValue + (bottomValue - topValue) * (Event.current.mousePosition.y - slider.y) / slider.height;
 		}
 
@@ -56,13 +56,14 @@ namespace UnityEngine
 			return new Rect(origin.x + position.x, origin.y + position.y, position.width, position.height);
 		}
 
-		static bool Hit(Rect position)
+		// True when the mouse lies inside the on-screen rect and inside every open view's visible part.
+		static bool Hit(Rect onScreen)
 		{
 			Vector2 point = Event.current.mousePosition;
 			foreach (var view in views)
 				if (!view.visible.Contains(point))
 					return false;
-			return OnScreen(position).Contains(point);
+			return onScreen.Contains(point);
 		}
 	}
 
